@@ -1,0 +1,19 @@
+using UnityEngine;
+
+/// <summary>
+/// All members are empty, so attaching this component has no effect.
+/// </summary>
+public class StartGame : MonoBehaviour
+{
+	public StartGame()
+	{
+	}
+
+	void Start()
+	{
+	}
+
+	void Update()
+	{
+	}
+}
