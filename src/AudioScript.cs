@@ -118,9 +118,9 @@ public class AudioScript : MonoBehaviour {
         }
         else if (whichone == "step")
         {
-            // Rooms 1, 8 and 9 use dirt steps whatever their tag; these room numbers come from the
-            // room field.
-            if (room == 1 || room == 8 || room == 9)
+            // Rooms 1, 8 and 9 use dirt steps whatever their tag; these room numbers come from
+            // roomscript.
+            if (roomscript.room == 1 || roomscript.room == 8 || roomscript.room == 9)
             {
                 sfxsource.PlayOneShot(Resources.Load("dirtstep", typeof(AudioClip)) as AudioClip);
             }

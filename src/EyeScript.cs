@@ -83,7 +83,7 @@ public class EyeScript : MonoBehaviour
         {
             maxDistance = 0.03f;
             mouseWorldCoord = crack.transform.position;
-        }else if (lookatwhat == "ḧorse")
+        }else if (lookatwhat == "horse")
         {
             maxDistance = 0.02f;
             mouseWorldCoord = horse.transform.position;

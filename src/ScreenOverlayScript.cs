@@ -40,6 +40,7 @@ public class ScreenOverlayScript : MonoBehaviour {
                     currentb = colorbrown.b;
                 }
             }
+            overlay.color = new Color(currentr, currentg, currentb, currenta);
         }
     }
 
