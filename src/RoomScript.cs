@@ -26,6 +26,7 @@ public class RoomScript : MonoBehaviour {
 	/// </summary>
 	public int[] gnomecolors = new int[14];
 	public int room;
+	[System.NonSerialized]
 	public GameObject currentroom;
 	public bool hasbeeninside, newgame, fromcontinue;
 	private GameObject[] rooms;
