@@ -46,10 +46,21 @@ namespace Tests
         }
 
         /// <summary>From the menu to Nisse at home in a new game.</summary>
-        public string NewGame() => Run("button New", "wait 150");
+        public string NewGame() => Run("button New", "wait 200");
 
-        /// <summary>Clicks an object and picks a button of its menu, then lets Nisse walk.</summary>
-        public string Do(string button, string item) => Run("click " + item, "button " + button, "wait 150");
+        /// <summary>Clicks away any text, clicks an object and picks a button of its menu, then lets Nisse walk.</summary>
+        public string Do(string button, string item) => Run("click", "click " + item, "button " + button, "wait 150");
+
+        /// <summary>Interacts with each item in turn.</summary>
+        public string Interact(params string[] items) => string.Concat(items.Select(item => Do("Interact", item)));
+
+        /// <summary>Clicks empty space n times: a dialog's next lines.</summary>
+        public string Clicks(int n) => Run(Enumerable.Repeat("click", n).ToArray());
+
+        /// <summary>The speech lines in what was printed, in order.</summary>
+        public static string[] Said(string printed) => printed.Split('\n')
+            .Where(line => line.StartsWith("dialogtext1080: ") && line.Length > "dialogtext1080: ".Length)
+            .Select(line => line.Substring("dialogtext1080: ".Length).TrimEnd('\r')).ToArray();
 
         string Take()
         {
