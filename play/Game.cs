@@ -169,7 +169,7 @@ namespace Play
                 return null;
             if (target == null)
             {
-                if (scene.Has(name) || Scene.mapentries.Contains(name) || FindAny(name))
+                if (scene.Named(name))
                     return null;
                 target = scene.Object(name);
             }
@@ -181,14 +181,6 @@ namespace Play
             }
             scene.Clickable(target);
             return target;
-        }
-
-        bool FindAny(string name)
-        {
-            foreach (var gameobject in UnityEngine.Object.FindObjectsOfType(typeof(Transform)).Cast<Transform>())
-                if (gameobject.gameObject.name == name)
-                    return true;
-            return false;
         }
 
         void Button(string name)

@@ -97,6 +97,9 @@ namespace Play
 
         public bool Has(string key) => objects.ContainsKey(key);
 
+        /// <summary>Whether the scene holds an object of that name, shown or hidden.</summary>
+        public bool Named(string name) => objects.Values.Any(gameobject => gameobject.name == name);
+
         /// <summary>Sets a script's fields as the Inspector would, each by the field's name.</summary>
         public void Wire(Component script)
         {

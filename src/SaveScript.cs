@@ -628,12 +628,10 @@ public class SaveScript : MonoBehaviour {
             }
 
 
-            // This key is inverted compared with its neighbours: a stored 2 passes false to
-            // openclosesomething(9), and anything else passes true.
             if (PlayerPrefs.GetInt("OldBucketSnow") == 2) {
-                interactionsscript.openclosesomething(9, false);
-            } else {
                 interactionsscript.openclosesomething(9, true);
+            } else {
+                interactionsscript.openclosesomething(9, false);
             }
 
             if (PlayerPrefs.GetInt("Näcken1") == 2) {
