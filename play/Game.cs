@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -164,6 +165,9 @@ namespace Play
         GameObject Clickable(string name)
         {
             var map = scene.Get<RoomScript>().map;
+            var here = scene.Get<RoomScript>().currentroom;
+            if (scene.Get<MainMenu>().wholemm.activeSelf || here == null || !here.activeSelf)
+                return null;
             var target = GameObject.Find(name);
             if (target != null && target.tag == "mapitem" && !map.activeSelf)
                 return null;
@@ -174,11 +178,7 @@ namespace Play
                 target = scene.Object(name);
             }
             if (target.tag != "mapitem")
-            {
-                var here = scene.Get<RoomScript>().currentroom;
-                var offset = name.Sum(c => (int)c) % 9 - 4;
-                target.transform.position = (here != null ? here.transform.position : new Vector3(0f, 0f)) + new Vector3(offset, 0f);
-            }
+                target.transform.position = here.transform.position + new Vector3(name.Sum(c => (int)c) % 9 - 4, 1f);
             scene.Clickable(target);
             return target;
         }
@@ -239,9 +239,18 @@ namespace Play
             else
             {
                 PlayerLoop.Send(scene.Get<IntefaceHover>().gameObject, "OnMouseEnter");
-                hover.hovertext(name);
+                hover.hovertext(Slot(name));
             }
             scene.Frame();
+        }
+
+        /// <summary>A bag slot (item01 to item10) tells of the item that it holds, by that item's number.</summary>
+        string Slot(string name)
+        {
+            if (name.Length != 6 || !name.StartsWith("item") || !int.TryParse(name.Substring(4), out var slot) || slot < 1 || slot > 10)
+                return name;
+            var items = (int[])typeof(InventoryScript).GetField("inventoryitems", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(scene.Get<InventoryScript>());
+            return items[slot - 1] == 0 ? "" : "item" + items[slot - 1].ToString("00");
         }
 
         void Key(string name)

@@ -33,7 +33,16 @@ namespace Play
         /// <summary>Fields of one script that stand for another's object under another name.</summary>
         static readonly Dictionary<string, string> samething = new Dictionary<string, string>
         {
-            ["hay"] = "originalhay", ["holes"] = "mushroomholes",
+            ["hay"] = "originalhay", ["holes"] = "mushroomholes", ["hovertext"] = "hovertext1080",
+            // What the eyes look at: the one who speaks.
+            ["gnomeeyes"] = "gnome", ["trolleyes"] = "troll", ["trollendeyes"] = "troll", ["vättar"] = "Vättar",
+            ["näckeneyes"] = "Näcken", ["skogsråeyes"] = "Skogsrå", ["skogsråendeyes"] = "skogsrå", ["horse"] = "Horse", ["crack"] = "Crack",
+        };
+
+        /// <summary>Whose eyes each eye script moves: they rest on that one.</summary>
+        static readonly Dictionary<string, string> eyesof = new Dictionary<string, string>
+        {
+            ["EyeScript"] = "gnome", ["trollpassiveeyes"] = "troll", ["skogsråpassiveeyes"] = "skogsrå", ["EyeScriptPassiveVattar"] = "Vättar",
         };
 
         public static readonly string[] roomnames =
@@ -109,6 +118,13 @@ namespace Play
                     continue;
                 var type = field.FieldType;
                 var key = samething.TryGetValue(field.Name, out var other) ? other : field.Name;
+                if (field.Name == "owneyeposition")
+                    key = eyesof[script.gameObject.name];
+                if (field.Name == "owneyes")
+                {
+                    field.SetValue(script, script.gameObject);
+                    continue;
+                }
                 if (type.IsSubclassOf(typeof(MonoBehaviour)))
                     field.SetValue(script, scripts.TryGetValue(type, out var one) ? one : Component(Object(key), type));
                 else if (type == typeof(GameObject))
@@ -131,7 +147,7 @@ namespace Play
         void Arrange()
         {
             var rooms = Get<RoomScript>();
-            var roomfields = new[] { "farmyard", "gnomehome", "outsidehouse", "hall", "kitchen", "looshed", "northforest", "stream", "cowbarn", "seedbarn", "field", "earthcellar", "waterwell", "southforest" };
+            var roomfields = new[] { "farmyard", "gnomehome", "outsidehouse", "hall", "kitchen", "looshed", "northforest", "stream", "cowbarn", "seedbarn", "field", "earthcellar", "waterwell", "southforest" }.Select(name => name + "room").ToArray();
             for (int i = 0; i < roomfields.Length; i++)
             {
                 var room = Object(roomfields[i]);
@@ -144,8 +160,15 @@ namespace Play
             Object("gnomeanchor").transform.position = new Vector3(390f - 2f, 0f);
             Object("staffposition").transform.position = new Vector3(390f + 3f, 1f);
             // Hidden until the code shows them; the menu comes after the splash.
-            foreach (var hidden in new[] { "map", "wholemm", "splashscreen", "newgameprompt", "credits", "resultscreen" })
+            foreach (var hidden in new[] { "map", "wholemm", "splashscreen", "newgameprompt", "credits", "resultscreen", "spell" })
                 Object(hidden).SetActive(false);
+            foreach (var size in new[] { "1080", "800", "600", "400" })
+            {
+                Object("interactmenuleft" + size).SetActive(false);
+                Object("interactmenuright" + size).SetActive(false);
+            }
+            // The map's labels, in English as the scene holds them.
+            Get<MapLables>().languageselect(0);
             foreach (var entry in mapentries)
             {
                 var gameobject = Object(entry);
@@ -219,15 +242,21 @@ namespace Play
             }
         }
 
-        /// <summary>Gives a clicked object its HoverScript, the item itself and its place as the anchor.</summary>
+        /// <summary>
+        /// Gives a clicked object its HoverScript, the item itself, and as the anchor the ground
+        /// where it stands, a unit below it.
+        /// </summary>
         public void Clickable(GameObject gameobject)
         {
-            if (gameobject.GetComponent<HoverScript>() != null)
-                return;
-            var hover = gameobject.AddComponent<HoverScript>();
-            Wire(hover);
-            hover.item = gameobject;
-            hover.gotoanchor = gameobject.transform;
+            var hover = gameobject.GetComponent<HoverScript>();
+            if (hover == null)
+            {
+                hover = gameobject.AddComponent<HoverScript>();
+                Wire(hover);
+                hover.item = gameobject;
+                hover.gotoanchor = new GameObject(gameobject.name + " anchor").transform;
+            }
+            hover.gotoanchor.position = gameobject.transform.position - new Vector3(0f, 1f);
         }
     }
 }

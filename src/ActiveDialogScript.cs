@@ -32,15 +32,16 @@ public class ActiveDialogScript : MonoBehaviour {
 	private bool waitingforanswer;
 	private bool trade;
 	private bool farmisstrong;
+	private bool begunthisframe;
 
 	void Start () {
 		answerpanel.SetActive (false);
 	}
 
 	// Runs after GeneralScript's Update, which clears the text on every click, so the next line
-	// is shown in the same frame.
+	// is shown in the same frame. A dialog begun in this frame waits for the next click.
 	void Update () {
-		if (amitalking == true && waitingforanswer == false && Input.GetMouseButtonDown (0)) {
+		if (amitalking == true && waitingforanswer == false && begunthisframe == false && Input.GetMouseButtonDown (0)) {
 			place++;
 			if (place < lines.Length) {
 				sayline ();
@@ -48,6 +49,7 @@ public class ActiveDialogScript : MonoBehaviour {
 				enddialog ();
 			}
 		}
+		begunthisframe = false;
 	}
 
 	public void humantalk01 () {
@@ -209,6 +211,7 @@ public class ActiveDialogScript : MonoBehaviour {
 	private void begin (string whichdialog, int[] whichlines, string lookat) {
 		dialog = whichdialog;
 		lines = whichlines;
+		begunthisframe = true;
 		place = 0;
 		amitalking = true;
 		generalscript.adialogstopclose = true;

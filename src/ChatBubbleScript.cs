@@ -161,6 +161,7 @@ public class ChatBubbleScript : MonoBehaviour {
             else if(textplace <= 1){
                 textplace = chattext.Length-1;
                 this.chattext.text = chattext[textplace];
+                textplace++;
             }
         }
 

@@ -8,7 +8,7 @@ using UnityEngine;
 /// forest.
 /// </summary>
 public class RoomScript : MonoBehaviour {
-	public GameObject farmyard, gnomehome, outsidehouse, hall, kitchen, looshed, northforest, stream, cowbarn, seedbarn, field, earthcellar, waterwell, southforest;
+	public GameObject farmyardroom, gnomehomeroom, outsidehouseroom, hallroom, kitchenroom, looshedroom, northforestroom, streamroom, cowbarnroom, seedbarnroom, fieldroom, earthcellarroom, waterwellroom, southforestroom;
 	public GameObject map;
 	public GameObject newgameposition, houseposition;
 	public Camera maincamera;
@@ -128,7 +128,7 @@ public class RoomScript : MonoBehaviour {
 	}
 
 	private void buildrooms () {
-		rooms = new GameObject[14] { farmyard, gnomehome, outsidehouse, hall, kitchen, looshed, northforest, stream, cowbarn, seedbarn, field, earthcellar, waterwell, southforest };
+		rooms = new GameObject[14] { farmyardroom, gnomehomeroom, outsidehouseroom, hallroom, kitchenroom, looshedroom, northforestroom, streamroom, cowbarnroom, seedbarnroom, fieldroom, earthcellarroom, waterwellroom, southforestroom };
 	}
 
 	private void setgnome (GameObject place) {

@@ -19,8 +19,8 @@ namespace Tests
             var outside = play.Run("key F12", "key Keypad2");
             Assert.Contains("room: 2 outside the house", outside);
             Assert.Contains("sound ambiencesource: outdoorambience", outside);
-            Assert.True(play.Object("outsidehouse").activeSelf);
-            Assert.False(play.Object("gnomehome").activeSelf);
+            Assert.True(play.Object("outsidehouseroom").activeSelf);
+            Assert.False(play.Object("gnomehomeroom").activeSelf);
             Assert.Equal("outdoors", rooms.currentroom.tag);
             Assert.Equal(2, PlayerPrefs.GetInt("Room"));
         }
