@@ -46,8 +46,6 @@ namespace UnityEngine
                 return target;
             return current + towards * (maxDistanceDelta / distance);
         }
-
-        public override string ToString() => $"({x:0.00}, {y:0.00}, {z:0.00})";
     }
 
     public struct Color

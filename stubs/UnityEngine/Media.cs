@@ -88,13 +88,11 @@ namespace UnityEngine
         internal static void Forget() => Played = null;
     }
 
+    /// <summary>Nothing is drawn here, so playing shows nothing.</summary>
     public class ParticleSystem : Component
     {
-        public bool isPlaying;
-
         public void Play()
         {
-            isPlaying = true;
         }
     }
 

@@ -28,7 +28,6 @@ namespace UnityEngine.UI
         public string text;
         public Font font;
         public int fontSize = 14;
-        public Color color = Color.black;
     }
 
     public class Image : Component
