@@ -23,44 +23,34 @@ public class PuzzleScript : MonoBehaviour {
 		tanglewool.SetActive (!done);
 		untanglewool.SetActive (done);
 		savescript.savepuzzle (1, done);
-		if (done == true && loading == false) {
-			counterscript.addpreference ("human", 1);
-		}
+		farmgains (done, loading);
 	}
 
 	public void setwebcleared (bool done, bool loading) {
 		spiderweb1.SetActive (!done);
 		savescript.savepuzzle (2, done);
-		if (done == true && loading == false) {
-			counterscript.addpreference ("human", 1);
-		}
+		farmgains (done, loading);
 	}
 
 	public void returnedshovel (bool done, bool loading) {
 		emptyhanger.SetActive (!done);
 		shovelonhanger.SetActive (done);
 		savescript.savepuzzle (3, done);
-		if (done == true && loading == false) {
-			counterscript.addpreference ("human", 1);
-		}
+		farmgains (done, loading);
 	}
 
 	public void mendrope (bool done, bool loading) {
 		ropemendedbool = done;
 		showwell ();
 		savescript.savepuzzle (4, done);
-		if (done == true && loading == false) {
-			counterscript.addpreference ("human", 1);
-		}
+		farmgains (done, loading);
 	}
 
 	public void mendbucket (bool done, bool loading) {
 		bucketmendedbool = done;
 		showwell ();
 		savescript.savepuzzle (5, done);
-		if (done == true && loading == false) {
-			counterscript.addpreference ("human", 1);
-		}
+		farmgains (done, loading);
 	}
 
 	/// <summary>
@@ -109,6 +99,15 @@ public class PuzzleScript : MonoBehaviour {
 		porridgeeatenbool = truefalse;
 		porridge.SetActive (porridgeactivebool && !porridgeeatenbool);
 		savescript.saveinteractrion (3, truefalse);
+	}
+
+	/// <summary>
+	/// A puzzle solved by the player, not by a load, gives the farm one more.
+	/// </summary>
+	private void farmgains (bool done, bool loading) {
+		if (done == true && loading == false) {
+			counterscript.addpreference ("human", 1);
+		}
 	}
 
 	private void showwell () {

@@ -40,59 +40,34 @@ namespace UnityEngine.UI
     {
     }
 
-    public class Slider : Component
+    /// <summary>A control whose listeners hear each change of its value, as Unity's do.</summary>
+    public class ValueControl<T> : Component
     {
-        public UnityEvent<float> onValueChanged = new UnityEvent<float>();
-        float current;
+        public UnityEvent<T> onValueChanged = new UnityEvent<T>();
+        protected T current;
 
-        /// <summary>Clamped to 0..1; a change calls the listeners.</summary>
-        public float value
+        protected void Change(T value)
         {
-            get => current;
-            set
-            {
-                value = Mathf.Clamp01(value);
-                if (value == current)
-                    return;
-                current = value;
-                onValueChanged.Invoke(value);
-            }
+            if (EqualityComparer<T>.Default.Equals(value, current))
+                return;
+            current = value;
+            onValueChanged.Invoke(value);
         }
     }
 
-    public class Toggle : Component
+    /// <summary>Its value is clamped to 0..1.</summary>
+    public class Slider : ValueControl<float>
     {
-        public UnityEvent<bool> onValueChanged = new UnityEvent<bool>();
-        bool current;
-
-        public bool isOn
-        {
-            get => current;
-            set
-            {
-                if (value == current)
-                    return;
-                current = value;
-                onValueChanged.Invoke(value);
-            }
-        }
+        public float value { get => current; set => Change(Mathf.Clamp01(value)); }
     }
 
-    public class Dropdown : Component
+    public class Toggle : ValueControl<bool>
     {
-        public UnityEvent<int> onValueChanged = new UnityEvent<int>();
-        int current;
+        public bool isOn { get => current; set => Change(value); }
+    }
 
-        public int value
-        {
-            get => current;
-            set
-            {
-                if (value == current)
-                    return;
-                current = value;
-                onValueChanged.Invoke(value);
-            }
-        }
+    public class Dropdown : ValueControl<int>
+    {
+        public int value { get => current; set => Change(value); }
     }
 }
