@@ -270,8 +270,7 @@ namespace Play
         {
             foreach (var (name, visible) in screens)
             {
-                bool now;
-                try { now = visible(); } catch (NullReferenceException) { now = false; }
+                var now = visible();
                 if (Shown(name) != now)
                 {
                     screenshown[name] = now;
