@@ -53,7 +53,7 @@ namespace Play
                 ("bag open", () => inventory.bagup),
                 ("map", () => rooms.map.activeSelf),
                 ("tips", () => chat.chatbubble.activeSelf && chat.chatanimator.state == "chatin"),
-                ("troll", () => scene.Object("troll").activeSelf),
+                ("troll", () => scene.Get<TrollScript>().troll.activeSelf),
                 ("skogsrå", () => scene.Get<EndScript>().skogsrå.activeSelf),
             };
             Func<bool> ingame = () => menu.gui1.activeSelf;
