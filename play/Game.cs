@@ -56,7 +56,7 @@ namespace Play
                 ("troll", () => scene.Get<TrollScript>().troll.activeSelf),
                 ("skogsrå", () => scene.Get<EndScript>().skogsrå.activeSelf),
             };
-            Func<bool> ingame = () => menu.gui1.activeSelf;
+            Func<bool> ingame = () => menu.gui1.activeSelf && !menu.wholemm.activeSelf && !menu.resultscreen.activeSelf;
             buttons = new Dictionary<string, (Func<bool>, Action)>(StringComparer.OrdinalIgnoreCase)
             {
                 ["New"] = (() => Shown("main menu"), menu.New),

@@ -175,6 +175,7 @@ public class ActiveDialogScript : MonoBehaviour {
 	public void answer (int whichone) {
 		if (waitingforanswer == true) {
 			waitingforanswer = false;
+			generalscript.pdialogstopclose = false;
 			answerpanel.SetActive (false);
 			if (asked == 73) {
 				if (whichone == 1) {
@@ -206,6 +207,7 @@ public class ActiveDialogScript : MonoBehaviour {
 		waitingforanswer = false;
 		answerpanel.SetActive (false);
 		generalscript.adialogstopclose = false;
+		generalscript.pdialogstopclose = false;
 	}
 
 	private void begin (string whichdialog, int[] whichlines, string lookat) {
@@ -258,6 +260,7 @@ public class ActiveDialogScript : MonoBehaviour {
 		asked = first;
 		answerpanel.SetActive (true);
 		waitingforanswer = true;
+		generalscript.pdialogstopclose = true;
 	}
 
 	private void enddialog () {

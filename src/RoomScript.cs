@@ -30,10 +30,20 @@ public class RoomScript : MonoBehaviour {
 	public GameObject currentroom;
 	public bool hasbeeninside, newgame, fromcontinue;
 	private GameObject[] rooms;
+	private bool hourdue;
+
+	// A map trip's hour passes after the click's frame, so that click does not clear what the
+	// hour brings (the dawn warning, the call home).
+	void Update () {
+		if (hourdue == true && Input.GetMouseButtonDown (0) == false) {
+			hourdue = false;
+			counterscript.addtime (1);
+		}
+	}
 
 	/// <summary>
-	/// Moves and saves the room. A move made from the menu (newgame or fromcontinue) sets off no
-	/// arrival, and from Continue Nisse stands where the save has him; the move clears both flags.
+	/// Moves and saves the room. Only the new game's move (newgame) sets off no arrival; from
+	/// Continue (fromcontinue) Nisse stands where the save has him. The move clears both flags.
 	/// </summary>
 	public void move (int whichroom) {
 		room = whichroom;
@@ -61,10 +71,10 @@ public class RoomScript : MonoBehaviour {
 		// A trip on the map closes it and costs an hour.
 		if (map.activeSelf == true) {
 			map.SetActive (false);
-			counterscript.addtime (1);
+			hourdue = true;
 		}
 
-		if (newgame == false && fromcontinue == false) {
+		if (newgame == false) {
 			if (room == 3) {
 				hasbeeninside = true;
 			} else if (room == 2 && hasbeeninside == true && trollscript.hastalkedtotroll == false && counterscript.day != 2) {

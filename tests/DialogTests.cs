@@ -63,6 +63,7 @@ namespace Tests
             using var play = new Play();
             play.NewGame();
             play.Run("key F12", "key Keypad3", "key Keypad2", "wait 70");
+            Assert.DoesNotContain("dialogtext1080: ", play.Run("click"));
             var answers = play.Run("button Answer " + first) + play.Clicks(first);
             Assert.Contains(afterfirst, answers);
             Assert.Contains("answer01: Nisse: ''Yes. Your nose serves you well.''", answers);
@@ -160,6 +161,7 @@ namespace Tests
 
             var ending = play.Clicks(30) + play.Run("wait 200");
             Assert.Contains("shows: result", ending);
+            var hidden = Capture.Errors(() => play.Run("button Gnome"));
             Assert.Contains("resulttext: " + finalresults[result], ending);
             if (forest < 5)
                 Assert.Contains("sound sfxsource: trollspellhit", ending);
@@ -168,6 +170,8 @@ namespace Tests
             var epilogue = play.Clicks(3);
             Assert.Equal(3, epilogue.Split('\n').Count(line => line.StartsWith("resulttext: ")));
             Assert.Contains("shows: credits", play.Clicks(1) + play.Run("wait 100"));
+            hidden += Capture.Errors(() => play.Run("button Gnome"));
+            Assert.Equal(2, hidden.Split("the button Gnome is not shown").Length - 1);
             Assert.Equal(0, PlayerPrefs.GetInt("HasASave"));
         }
     }

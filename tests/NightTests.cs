@@ -22,6 +22,25 @@ namespace Tests
         }
 
         [Fact]
+        public void MapTripsBringTheDawnWarningAndTheCallHome()
+        {
+            using var play = new Play();
+            play.NewGame();
+            play.Run("key F12", "key F11", "key Keypad2");
+            string trip(int hour) => play.Run("button Map", hour % 2 == 0 ? "click Field" : "click Stream");
+            for (int hour = 1; hour < 8; hour++)
+                Assert.Empty(Play.Said(trip(hour)));
+            var dawn = trip(8);
+            Assert.Contains("room: 10 field", dawn);
+            Assert.Contains("The dawn is here soon. I should think about going home.", dawn);
+            trip(9);
+            var morning = trip(10);
+            Assert.Contains("room: 10 field", morning);
+            Assert.Contains("It is morning. I should go home.", morning);
+            Assert.Contains("room: 1 Nisse's home", play.Run("click"));
+        }
+
+        [Fact]
         public void TheBedAsksAndANewNightResetsTheFarm()
         {
             using var play = new Play();

@@ -48,16 +48,22 @@ namespace Tests
         }
 
         [Fact]
-        public void AContinuedMoveSetsOffNoArrival()
+        public void AContinuedMoveSetsOffTheArrivalsOfItsRoom()
         {
             using var play = new Play();
             play.NewGame();
             play.Run("key F12", "key Keypad2");
             play.Restart();
-            play.Get<RoomScript>().hasbeeninside = true;
             var continued = play.Run("button Continue", "wait 150");
             Assert.Contains("room: 2 outside the house", continued);
             Assert.DoesNotContain("shows: troll", continued);
+
+            play.Run("key F12", "key Keypad1", "key Alpha3");
+            play.Do("Interact", "Go outside");
+            play.Restart();
+            var ending = play.Run("button Continue", "wait 150") + play.Clicks(40) + play.Run("wait 300");
+            Assert.Contains("room: 13 south forest", ending);
+            Assert.Contains("resulttext: You failed to stop the troll.", ending);
         }
 
         [Fact]
