@@ -180,7 +180,7 @@ namespace Play
             var move = Get<MoveScript>();
             move.speed = 4f;
             move.stepinterval = 0.3f;
-            Get<EndScript>().speed = 1f;
+            Get<EndScript>().speed = 0.2f;
             Get<AudioScript>().delaytime = 300;
             var eyes = Get<EyeScript>();
             eyes.maxDistance = 0.02f;

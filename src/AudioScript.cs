@@ -76,7 +76,7 @@ public class AudioScript : MonoBehaviour {
 			}
 
 			if(musicsource.isPlaying == false){
-				musicplay(playingmusic);
+				musicplay(requestedmusic);
 			}
 	}
 
@@ -142,8 +142,8 @@ public class AudioScript : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Two-phase switch: the first call with a new track starts the fade, and a later call stops
-	/// the old track and plays the new one.
+	/// Two-phase switch: the first call with a new track, or with the source idle, starts the fade,
+	/// and a later call stops the old track and plays the new one.
 	/// </summary>
 	public void musicplay(string whichone){
 		requestedmusic = whichone;
@@ -152,7 +152,7 @@ public class AudioScript : MonoBehaviour {
 			Resources.Load("standard3", typeof(AudioClip)) as AudioClip,
 			Resources.Load("standard4", typeof(AudioClip)) as AudioClip};
 
-		if(playingmusic != requestedmusic){
+		if(playingmusic != requestedmusic || musicsource.isPlaying == false){
 			if(musicfade == false){
 				musicfade = true;
 			}else{
@@ -184,6 +184,7 @@ public class AudioScript : MonoBehaviour {
 	public void switchambience(string whichone){
 		requestedambience = whichone;
 		if(requestedambience != playingambience){
+			playingambience = whichone;
 			if(ambiencesource.isPlaying == true){
 				ambiencesource.Stop();
 			}

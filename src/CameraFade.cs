@@ -48,8 +48,8 @@ public class CameraFade : MonoBehaviour {
             }
             else
             {
-                            // The last frame sets no final alpha, so the image stays at the last
-                            // value reached below endalpha.
+                            // The last frame sets the final alpha.
+                            image.color = new Color(image.color.r, image.color.g, image.color.b, this.endalpha);
                             this.fading = false;
             this.fadetime = 0.0f;
             }
@@ -65,6 +65,7 @@ public class CameraFade : MonoBehaviour {
     {
         this.endalpha = alpha;
         this.startalpha = image.color.a;
+        this.fadetime = 0.0f;
         this.fading = true;
     }
 

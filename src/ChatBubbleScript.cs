@@ -42,9 +42,9 @@ public class ChatBubbleScript : MonoBehaviour {
         {
             if (onoff == true)
             {
-                choosetext(true);
                 chatanimator.Play("chatin");
                 isbubble = true;
+                choosetext(true);
                audioscript.playsfx("inspect");
           }
             else
@@ -65,16 +65,17 @@ public class ChatBubbleScript : MonoBehaviour {
             }
             else
             {
-                choosetext(true);
                 chatanimator.Play("chatin");
                 isbubble = true;
+                choosetext(true);
             }
         }
     }
 
     /// <summary>
     /// Passing true shows the next tip and allows further bubbles; false hides the bubble and
-    /// blocks bubble and settingsbubble until it is called with true again.
+    /// blocks bubble and settingsbubble until it is called with true again. Past the last tip,
+    /// true hides it as false does.
     /// </summary>
     public void stopthebubble(bool onoff)
     {
@@ -84,11 +85,11 @@ public class ChatBubbleScript : MonoBehaviour {
         }
         else
         {
-            choosetext(true);
             chatanimator.Play("chatin");
         }
         isbubble = onoff;
         stopbubble = !onoff;
+        if (onoff == true) { choosetext(true); }
     }
 
     public void preventbubble(bool onoff)

@@ -148,9 +148,9 @@ public class CounterScript : MonoBehaviour {
 		}
 
 		if(whichone == "human"){
-			 // Within 1 to max, the gauge turns by the step. Reaching the max or falling to 0
+			 // From 1 to below max, the gauge turns by the step. Reaching the max or falling to 0
 			 // snaps to the fixed angle.
-			 if(humanpreference+newpref <= maxhumanpref && humanpreference+newpref >= 1){
+			 if(humanpreference+newpref < maxhumanpref && humanpreference+newpref >= 1){
 				humanpreference = humanpreference+newpref;
 					humanouterpointer.transform.Rotate(0,0,-tempnewpref);
 					
@@ -169,7 +169,7 @@ public class CounterScript : MonoBehaviour {
 				}
 			}
 		}else if(whichone == "forest"){
-			if(forestpreference+newpref <= maxforestpref && forestpreference+newpref >= 1){
+			if(forestpreference+newpref < maxforestpref && forestpreference+newpref >= 1){
 				forestpreference = forestpreference+newpref;
 					forestouterpointer.transform.Rotate(0,0,tempnewpref);
 			}else if(forestpreference+newpref >= maxforestpref){

@@ -132,19 +132,19 @@ public class EndScript : MonoBehaviour
         {
             movetime += Time.deltaTime;
 
-            // Flight time is the larger x divided by the smaller x, times speed: staff at x 6 and
-            // gnome at x 3 give 2 × speed seconds. If both x are equal, duration keeps the value
+            // Flight time is the larger x less the smaller x, times speed: staff at x 6 and
+            // gnome at x 3 give 3 × speed seconds. If both x are equal, duration keeps the value
             // from the previous cast.
             float x1, x2;
             x1 = staffposition.transform.position.x;
             x2 = gnome.transform.position.x;
             if (x1 > x2)
             {
-                duration = (x1 / x2) * speed;
+                duration = (x1 - x2) * speed;
             }
             else if (x2 > x1)
             {
-                duration = (x2 / x1) * speed;
+                duration = (x2 - x1) * speed;
             }
             
             if (movetime < duration)

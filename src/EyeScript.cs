@@ -97,6 +97,8 @@ public class EyeScript : MonoBehaviour
     public void stopstaring()
     {
         stoplooking = false;
+        // Returns the eyes to centre.
+        mouseWorldCoord = owneyeposition.transform.position;
     }
 
 

@@ -203,10 +203,10 @@ public class InventoryScript : MonoBehaviour {
             //put
             inventoryitems[firstempty] = whichone;
             addthesprites(firstempty, whichone);
-            //put in has ever had
+            //put in has ever had, once
             int firstzero = System.Array.IndexOf(itemseverhad, 0);
             if (firstzero < 0) { firstzero = 0; }
-            itemseverhad[firstzero] = whichone;
+            if (!checkhashaditem(whichone)) { itemseverhad[firstzero] = whichone; }
             savescript.saveitemseverhad(itemseverhad);
         }
         else

@@ -13,6 +13,8 @@ public class LookAtMouse : MonoBehaviour
 	// Update is called once per frame
 	void Update () {
         var mousePos = mainCamera.ScreenPointToRay(Input.mousePosition).origin;
+        // The ray starts on the camera's near plane; the target stays at the object's own depth.
+        mousePos.z = _origin.z;
         var direction = mousePos - _origin;
         // Limits the offset from the origin to maxDistance world units.
         direction = Vector3.ClampMagnitude(direction, maxDistance);

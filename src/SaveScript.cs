@@ -760,8 +760,8 @@ public class SaveScript : MonoBehaviour {
         saveinteractrion(15, false);
         saveinteractrion(16, false);
         saveinteractrion(17, false);
-        // Only some interaction keys are rewritten here. Door and lock keys (8 to 14 and 18) keep
-        // any stored value from an earlier game.
+        // The door, lock, lid, bucket, hay and porridge-eat keys (7 to 14, 18 and 19) are
+        // rewritten by newday() and the calls below.
         interactionsscript.newday();
         interactionsscript.openclosesomething(8, false);
         interactionsscript.openclosesomething(7, false);

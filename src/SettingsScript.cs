@@ -324,13 +324,12 @@ public class SettingsScript : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Picks the interface set by screen height (1080, 800, 600, 400 and up) and hand, then shows
-	/// only that set.
+	/// Picks the interface set by screen height (1080, 800, 600 and up, else 400) and hand, then
+	/// shows only that set.
 	/// </summary>
 	public void checkscreen()
 	{
-		// Below 400 no branch matches, so the sets chosen on the previous call stay, or stay null
-		// on a first call.
+		// Below 600 the 400 set is used, as in MainMenu.setmmsize.
 		if (mainmenu.screenheight >= 1080)
 		{
 			if (lefthandbool)
@@ -377,7 +376,7 @@ public class SettingsScript : MonoBehaviour
 				inventory = inventoryright600;
 			}
 		}
-		else if (mainmenu.screenheight >= 400)
+		else
 		{
 			if (lefthandbool)
 			{

@@ -44,7 +44,7 @@ public class TalkScript : MonoBehaviour
 	/// Opens the speech panel, marks a conversation as open, clears the hover caption, then writes
 	/// line whichstring in the current language. If a number has no branch in that language,
 	/// talktext keeps whatever it showed before, while the panel still opens and the flag is still
-	/// set. Examples: 99 in English, 317 in English, or 9999 in Russian. A language index outside 0
+	/// set. Examples: 99 in English, or 317 in any language. A language index outside 0
 	/// to 3 does the same for every number.
 	/// </summary>
 	public void talk(int whichstring)
@@ -1304,7 +1304,7 @@ public class TalkScript : MonoBehaviour
             else if (whichstring == 299)
                 talktext.text = "Nyckeln till jordkällaren är tillbaka där den hör hemma.\nJag borde inte ta den om jag inte faktiskt behöver den.";
             else if (whichstring == 300)
-                talktext.text = "That is where the key to the root cellar I carry belongs.";
+                talktext.text = "Det är där nyckeln till jordkällaren som jag bär på hör hemma.";
             else if (whichstring == 301)
                 talktext.text = "Det ser ut som att människorna hittade nyckeln och hängde tillbaka den där.";
             else if (whichstring == 302)
@@ -1344,9 +1344,7 @@ public class TalkScript : MonoBehaviour
         }
         else if (language == 2)
         {
-            // Russian block. It adds a branch for 99. It has no branches for 9999 or 0; their
-            // texts sit at 317 and 318 instead. So a caller passing 9999 or 0 while Russian is
-            // selected gets the previous text, and 317 or 318 show text only here.
+            // Russian block. It adds a branch for 99 and keeps 9999 and 0 as in the others.
             if (whichstring == 1)
                 talktext.text = "Уже утро. Мне пора домой.";
             else if (whichstring == 2)
@@ -1648,7 +1646,7 @@ public class TalkScript : MonoBehaviour
             else if (whichstring == 150)
                 talktext.text = "Некан: «Но прежде чем дать то, что нужно тебе,\nПоможешь ты мне или быть беде!»";
             else if (whichstring == 151)
-                talktext.text = "Некан: «Смичок мій старий уже майже зносився,\nНе хочу, щоб ліс без мелодій лишився».";
+                talktext.text = "Некан: «Мой старый смычок уже весь истрепался,\nНе хочу, чтобы лес без мелодий остался».";
             else if (whichstring == 152)
                 talktext.text = "Некан: «Прядь длинных волос ты мне принеси,\nИ я помогу, что б ты ни попросил».";
             else if (whichstring == 153)
@@ -1979,15 +1977,14 @@ public class TalkScript : MonoBehaviour
                 talktext.text = "У меня пустая сумка.";
             else if (whichstring == 316)
                 talktext.text = "Вот здесь ножницам и место.";
-            else if (whichstring == 317)
+            else if (whichstring == 9999)
                 talktext.text = "Я забыл, что это...";
-            else if (whichstring == 318)
+            else if (whichstring == 0)
                 talktext.text = "Думаю, не стоит.";
         }
         else if (language == 3)
         {
-            // Ukrainian block. It adds a branch for 99 and keeps 9999 and 0 as in English and
-            // Swedish. It has no 317 or 318, so those numbers leave the previous text.
+            // Ukrainian block. It adds a branch for 99 and keeps 9999 and 0 as in the others.
             if (whichstring == 1)
                 talktext.text = "Уже ранок. Мені час додому.";
             else if (whichstring == 2)
@@ -2303,7 +2300,7 @@ public class TalkScript : MonoBehaviour
             else if (whichstring == 157)
                 talktext.text = "Ніссе: «Ось, тримай. Це пасмо кінського волосся для твого смичка».";
             else if (whichstring == 158)
-                talktext.text = "Некан: «Смычок, как новый — это радость!\nЗа мной теперь одна лишь малость».";
+                talktext.text = "Некан: «Смичок, як новий — це радість!\nЗа мною тепер лише малість».";
             else if (whichstring == 159)
                 talktext.text = "Некан: «Ти може й не знаєш, чого тут чекати,\nТа пісню я хочу тобі дарувати».";
             else if (whichstring == 160)

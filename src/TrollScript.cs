@@ -60,6 +60,7 @@ public class TrollScript : MonoBehaviour {
 		// moved it before.
 		troll.transform.position = new Vector3 (10, 0, 2);
 		audioscript.musicplay("troll");
+		wait = 0f;
 		startthetroll = true;
 
 		roommap.SetActive (true);

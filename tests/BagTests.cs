@@ -36,5 +36,16 @@ namespace Tests
             Assert.Contains("hovertext1080: Power gained from the Farm.", play.Run("hover humancounter"));
             Assert.Contains("hovertext1080: \n", play.Run("hover").Replace("\r", ""));
         }
+
+        [Fact]
+        public void ScissorsTakenAndHungBackOftenBringNoUsedItemBack()
+        {
+            using var play = new Play();
+            play.NewGame();
+            play.Interact("Bag", "Rope");
+            for (int i = 0; i < 10; i++)
+                play.Interact("Scissors", "Scissor Hanger");
+            Assert.Null(GameObject.Find("Rope"));
+        }
     }
 }

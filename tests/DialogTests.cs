@@ -144,6 +144,25 @@ namespace Tests
                 Assert.Equal(new[] { "Skogsrå: ''You have my support. I will be there when you need me.''" }, Play.Said(play.Do("Interact", "Skogsrå")));
         }
 
+        [Fact]
+        public void TheTrollsSpellFliesAcrossTheOriginToNisse()
+        {
+            using var play = new Play();
+            play.NewGame();
+            play.Run("key F12", "key Alpha3");
+            play.Do("Interact", "Go outside");
+            play.Run("wait 150");
+            // The place of the ending, around the scene's origin.
+            play.Object("gnome").transform.position = new Vector3(-2f, 0f);
+            play.Object("staffposition").transform.position = new Vector3(3f, 1f);
+            var cast = "";
+            for (int i = 0; i < 30 && !cast.Contains("trollspellcast"); i++)
+                cast = play.Run("click");
+            Assert.DoesNotContain("trollspellhit", cast + play.Run("wait 10"));
+            Assert.True(play.Object("spell").activeSelf);
+            Assert.Contains("sound sfxsource: trollspellhit", play.Run("wait 60"));
+        }
+
         [Theory]
         [InlineData(0, 0, 0)]
         [InlineData(0, 5, 1)]

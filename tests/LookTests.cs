@@ -35,6 +35,18 @@ namespace Tests
         }
 
         [Fact]
+        public void TheLookingObjectFollowsThePointerAtItsOwnDepth()
+        {
+            using var play = new Play();
+            play.Object("mainCamera").transform.position = new Vector3(0f, 0f, -10f);
+            Input.mousePosition = new Vector3(1920f, 540f);
+            play.Run("wait 200");
+            var looking = play.Object("LookAtMouse").transform.position;
+            Assert.Equal(0f, looking.z, 3);
+            Assert.Equal(1f, looking.x, 2);
+        }
+
+        [Fact]
         public void TheLightGoesOutOnceNisseHasListened()
         {
             using var play = new Play();

@@ -62,6 +62,8 @@ namespace Tests
             Assert.Equal("mainfont", font.font.name);
             play.Run("button Settings", "set textlanguage 2");
             Assert.Equal("chryllicfont", font.font.name);
+            play.Run("button Settings");
+            Assert.Contains("Я забыл, что это...", play.Do("Inspect", "Moved Hay"));
         }
 
         [Fact]

@@ -15,6 +15,9 @@ namespace Tests
             Assert.Contains("sound musicsource: troll", comes + play.Run("wait 40"));
             play.Run("wait 30", "button Answer 1", "click", "button Answer 1");
             Assert.Contains("sound musicsource: standard2", play.Clicks(6) + play.Run("wait 250"));
+            // The track ends.
+            music.Stop();
+            Assert.Contains("sound musicsource: standard3", play.Run("wait 5"));
         }
 
         [Fact]

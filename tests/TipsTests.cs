@@ -21,6 +21,8 @@ namespace Tests
             Assert.Contains(first, play.Run("button Previous tip"));
             Assert.Contains("hides: tips", play.Run("button Close tips"));
             Assert.Contains("shows: tips", play.Run("button Gnome"));
+            Assert.Contains(seventh, play.Run("button Gnome", "button Gnome", "button Gnome", "button Gnome", "button Gnome"));
+            Assert.Contains("hides: tips", play.Run("button Gnome"));
         }
 
         [Fact]
