@@ -86,8 +86,7 @@ public class AudioScript : MonoBehaviour {
 	/// </summary>
 	public void playsfx(string whichone){
 		if(mainmenu.gamehasbeenstarted == true){
-        float randompitch = Random.Range(lowPitchRange, highPitchRange);
-        sfxsource.pitch = randompitch;
+        sfxsource.pitch = Random.Range(lowPitchRange, highPitchRange);
 
         AudioClip[] inspectarray = {Resources.Load("inspect1", typeof(AudioClip)) as AudioClip,
             Resources.Load("inspect2", typeof(AudioClip)) as AudioClip,

@@ -332,8 +332,7 @@ public class InventoryScript : MonoBehaviour {
         int tempcounter = 0;
         foreach (int invitem in inventoryitems)
         {
-            int asaint = inventoryitems[tempcounter];
-            addthesprites(tempcounter,asaint);
+            addthesprites(tempcounter, invitem);
             tempcounter += 1;
         }
     }

@@ -170,27 +170,16 @@ public class SaveScript : MonoBehaviour {
     /// index 9 as Item10.
     /// </summary>
     public void saveitemarray(int[] itemarray) {
-        int item01 = itemarray[0];
-        int item02 = itemarray[1];
-        int item03 = itemarray[2];
-        int item04 = itemarray[3];
-        int item05 = itemarray[4];
-        int item06 = itemarray[5];
-        int item07 = itemarray[6];
-        int item08 = itemarray[7];
-        int item09 = itemarray[8];
-        int item10 = itemarray[9];
-
-        PlayerPrefs.SetInt("Item01", item01);
-        PlayerPrefs.SetInt("Item02", item02);
-        PlayerPrefs.SetInt("Item03", item03);
-        PlayerPrefs.SetInt("Item04", item04);
-        PlayerPrefs.SetInt("Item05", item05);
-        PlayerPrefs.SetInt("Item06", item06);
-        PlayerPrefs.SetInt("Item07", item07);
-        PlayerPrefs.SetInt("Item08", item08);
-        PlayerPrefs.SetInt("Item09", item09);
-        PlayerPrefs.SetInt("Item10", item10);
+        PlayerPrefs.SetInt("Item01", itemarray[0]);
+        PlayerPrefs.SetInt("Item02", itemarray[1]);
+        PlayerPrefs.SetInt("Item03", itemarray[2]);
+        PlayerPrefs.SetInt("Item04", itemarray[3]);
+        PlayerPrefs.SetInt("Item05", itemarray[4]);
+        PlayerPrefs.SetInt("Item06", itemarray[5]);
+        PlayerPrefs.SetInt("Item07", itemarray[6]);
+        PlayerPrefs.SetInt("Item08", itemarray[7]);
+        PlayerPrefs.SetInt("Item09", itemarray[8]);
+        PlayerPrefs.SetInt("Item10", itemarray[9]);
     }
 
     /// <summary>
@@ -198,27 +187,16 @@ public class SaveScript : MonoBehaviour {
     /// 10 entries as well.
     /// </summary>
     public void saveitemseverhad(int[] itemarray) {
-        int item01 = itemarray[0];
-        int item02 = itemarray[1];
-        int item03 = itemarray[2];
-        int item04 = itemarray[3];
-        int item05 = itemarray[4];
-        int item06 = itemarray[5];
-        int item07 = itemarray[6];
-        int item08 = itemarray[7];
-        int item09 = itemarray[8];
-        int item10 = itemarray[9];
-
-        PlayerPrefs.SetInt("Itemhad01", item01);
-        PlayerPrefs.SetInt("Itemhad02", item02);
-        PlayerPrefs.SetInt("Itemhad03", item03);
-        PlayerPrefs.SetInt("Itemhad04", item04);
-        PlayerPrefs.SetInt("Itemhad05", item05);
-        PlayerPrefs.SetInt("Itemhad06", item06);
-        PlayerPrefs.SetInt("Itemhad07", item07);
-        PlayerPrefs.SetInt("Itemhad08", item08);
-        PlayerPrefs.SetInt("Itemhad09", item09);
-        PlayerPrefs.SetInt("Itemhad10", item10);
+        PlayerPrefs.SetInt("Itemhad01", itemarray[0]);
+        PlayerPrefs.SetInt("Itemhad02", itemarray[1]);
+        PlayerPrefs.SetInt("Itemhad03", itemarray[2]);
+        PlayerPrefs.SetInt("Itemhad04", itemarray[3]);
+        PlayerPrefs.SetInt("Itemhad05", itemarray[4]);
+        PlayerPrefs.SetInt("Itemhad06", itemarray[5]);
+        PlayerPrefs.SetInt("Itemhad07", itemarray[6]);
+        PlayerPrefs.SetInt("Itemhad08", itemarray[7]);
+        PlayerPrefs.SetInt("Itemhad09", itemarray[8]);
+        PlayerPrefs.SetInt("Itemhad10", itemarray[9]);
     }
 
     /// <summary>
@@ -242,8 +220,7 @@ public class SaveScript : MonoBehaviour {
         foreach (int i in itemarray) {
             int t = teller + 1;
             string str = "Item" + t.ToString("00");
-            int temp = PlayerPrefs.GetInt(str);
-            itemarray[teller] = temp;
+            itemarray[teller] = PlayerPrefs.GetInt(str);
             teller += 1;
         }
 
@@ -254,8 +231,7 @@ public class SaveScript : MonoBehaviour {
         foreach (int i in hadarray) {
             int t = teller2 + 1;
             string str = "Itemhad" + t.ToString("00");
-            int temp = PlayerPrefs.GetInt(str);
-            hadarray[teller2] = temp;
+            hadarray[teller2] = PlayerPrefs.GetInt(str);
             teller2 += 1;
         }
 
