@@ -132,18 +132,18 @@ public class ChatBubbleScript : MonoBehaviour {
             text07 = "Du är välkommen att komma med åsikter om spelet när som helst.\nTydligen ska du kunna klicka på Dalberix-tavlan om du vill det.";
         }
 
-        string[] chattext = {text01, text02, text03, text04, text05, text06, text07};
+        string[] tips = {text01, text02, text03, text04, text05, text06, text07};
 
         if (truefalse == true)
         {
             // textplace always points one past the tip on screen. For example, after showing tip 3
             // it is 3.
-            if (textplace < chattext.Length && textplace >= 0)
+            if (textplace < tips.Length && textplace >= 0)
             {
-                this.chattext.text = chattext[textplace];
+                chattext.text = tips[textplace];
                 textplace++;
             }
-            else if (textplace == chattext.Length)
+            else if (textplace == tips.Length)
             {
                 stopthebubble(false);
                 textplace = 0;
@@ -151,17 +151,17 @@ public class ChatBubbleScript : MonoBehaviour {
         }
         else
         {
-            if (textplace <= chattext.Length && textplace > 1)
+            if (textplace <= tips.Length && textplace > 1)
             {
                 // Going back subtracts 2 and then adds 1. For example, showing tip 3 (textplace 3)
                 // moves to tip 2 (index 1) and sets textplace to 2.
                 textplace = textplace - 2;
-                this.chattext.text = chattext[textplace];
+                chattext.text = tips[textplace];
                 textplace++;
             }
             else if(textplace <= 1){
-                textplace = chattext.Length-1;
-                this.chattext.text = chattext[textplace];
+                textplace = tips.Length-1;
+                chattext.text = tips[textplace];
                 textplace++;
             }
         }

@@ -136,7 +136,7 @@ public class CounterScript : MonoBehaviour {
 
 	public void addpreference(string whichone, int newpref){
 		// The alert shows even when the change is clamped or zero, but not during game start.
-		int tempnewpref = 9*newpref;
+		int stepangle = 9*newpref;
 		if(general.startinggame == false){
 				if(whichone == "human"){
 					alertscript.alert(1);
@@ -152,7 +152,7 @@ public class CounterScript : MonoBehaviour {
 			 // snaps to the fixed angle.
 			 if(humanpreference+newpref < maxhumanpref && humanpreference+newpref >= 1){
 				humanpreference = humanpreference+newpref;
-					humanouterpointer.transform.Rotate(0,0,-tempnewpref);
+					humanouterpointer.transform.Rotate(0,0,-stepangle);
 					
 			}else if(humanpreference+newpref >= maxhumanpref){
 				humanpreference = maxhumanpref;
@@ -171,7 +171,7 @@ public class CounterScript : MonoBehaviour {
 		}else if(whichone == "forest"){
 			if(forestpreference+newpref < maxforestpref && forestpreference+newpref >= 1){
 				forestpreference = forestpreference+newpref;
-					forestouterpointer.transform.Rotate(0,0,tempnewpref);
+					forestouterpointer.transform.Rotate(0,0,stepangle);
 			}else if(forestpreference+newpref >= maxforestpref){
 				forestpreference = maxforestpref;
 				forestouterpointer.transform.eulerAngles = forestmaxangle;

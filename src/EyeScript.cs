@@ -27,7 +27,7 @@ public class EyeScript : MonoBehaviour
     private Vector3 _origin;
     public Camera maincamera;
     private Boolean stoplooking;
-    private Vector3 mouseWorldCoord;
+    private Vector3 target;
 
     // Start is called before the first frame update
     void Start()
@@ -43,7 +43,7 @@ public class EyeScript : MonoBehaviour
         
             _origin = owneyeposition.transform.position;
             // Until lookatthis() runs, the target is the world origin, the Vector3 default.
-            var direction = mouseWorldCoord - _origin;
+            var direction = target - _origin;
             direction = Vector3.ClampMagnitude(direction, maxDistance);
             owneyes.transform.position = Vector3.Lerp(transform.position, _origin + direction, speed * Time.deltaTime);
 
@@ -59,37 +59,37 @@ public class EyeScript : MonoBehaviour
         maxDistance = 0.02f;
         if (lookatwhat == "troll")
         {
-            mouseWorldCoord = trolleyes.transform.position;
+            target = trolleyes.transform.position;
         }
 
         else if (lookatwhat == "trollend")
         {
             maxDistance = 0.016f;
-            mouseWorldCoord = trollendeyes.transform.position;
+            target = trollendeyes.transform.position;
         }else if (lookatwhat == "vättar")
         {
-            mouseWorldCoord = vättar.transform.position;
+            target = vättar.transform.position;
         }else if (lookatwhat == "näcken")
         {
-            mouseWorldCoord = näckeneyes.transform.position;
+            target = näckeneyes.transform.position;
         }
         else if (lookatwhat == "skogsrå")
         {
-            mouseWorldCoord = skogsråeyes.transform.position;
+            target = skogsråeyes.transform.position;
         } else if (lookatwhat == "skogsråend")
         {
-            mouseWorldCoord = skogsråendeyes.transform.position;
+            target = skogsråendeyes.transform.position;
         }else if (lookatwhat == "human")
         {
             maxDistance = 0.03f;
-            mouseWorldCoord = crack.transform.position;
+            target = crack.transform.position;
         }else if (lookatwhat == "horse")
         {
             maxDistance = 0.02f;
-            mouseWorldCoord = horse.transform.position;
+            target = horse.transform.position;
         }else if (lookatwhat == "gnome")
         {
-            mouseWorldCoord = gnomeeyes.transform.position;
+            target = gnomeeyes.transform.position;
         }
         
     }
@@ -98,7 +98,7 @@ public class EyeScript : MonoBehaviour
     {
         stoplooking = false;
         // Returns the eyes to centre.
-        mouseWorldCoord = owneyeposition.transform.position;
+        target = owneyeposition.transform.position;
     }
 
 

@@ -22,13 +22,13 @@ public class EyeScriptPassive : MonoBehaviour
     private Vector3 _origin;
     public Camera maincamera;
     private Boolean stoplooking;
-    private Vector3 mouseWorldCoord;
+    private Vector3 target;
 
     // Start is called before the first frame update
     void Start()
     {
         // Targeting its own origin gives a zero offset, so the eyes start centred.
-        mouseWorldCoord = owneyeposition.transform.position;
+        target = owneyeposition.transform.position;
     }
 
     // Update is called once per frame
@@ -36,7 +36,7 @@ public class EyeScriptPassive : MonoBehaviour
     {
         
             _origin = owneyeposition.transform.position;
-            var direction = mouseWorldCoord - _origin;
+            var direction = target - _origin;
             direction = Vector3.ClampMagnitude(direction, maxDistance);
             owneyes.transform.position = Vector3.Lerp(transform.position, _origin + direction, speed * Time.deltaTime);
 
@@ -54,16 +54,16 @@ public class EyeScriptPassive : MonoBehaviour
         
         if (lookatwhat == "trollend")
         {            
-            mouseWorldCoord = trollendeyes.transform.position;
+            target = trollendeyes.transform.position;
         }else if (lookatwhat == "skogsråend")
         {
-            mouseWorldCoord = skogsråendeyes.transform.position;
+            target = skogsråendeyes.transform.position;
         }else if (lookatwhat == "gnome")
         {
-            mouseWorldCoord = gnomeeyes.transform.position;
+            target = gnomeeyes.transform.position;
         }else if (lookatwhat == "littletroll")
         {
-            mouseWorldCoord = littletroll.transform.position;
+            target = littletroll.transform.position;
         }
         
     }
@@ -71,7 +71,7 @@ public class EyeScriptPassive : MonoBehaviour
     public void stopstaring()
     {
         // Returns the eyes to centre.
-        mouseWorldCoord = owneyeposition.transform.position;
+        target = owneyeposition.transform.position;
     }
 
 

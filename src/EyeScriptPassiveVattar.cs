@@ -19,7 +19,7 @@ public class EyeScriptPassiveVattar : MonoBehaviour
     private Vector3 _origin;
     public Camera maincamera;
     private Boolean stoplooking;
-    private Vector3 mouseWorldCoord;
+    private Vector3 target;
 
     // Start is called before the first frame update
     void Start()
