@@ -30,7 +30,6 @@ public class AudioScript : MonoBehaviour {
 	bool okaytorandomsound;
 	int time;
 	int randomsound;
-	int room;
 	int songplaying;
 	string requestedmusic;
 	string playingmusic;

@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class StartGame : MonoBehaviour
 {
-	public StartGame()
-	{
-	}
-
 	void Start()
 	{
 	}
